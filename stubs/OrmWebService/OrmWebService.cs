@@ -64,7 +64,6 @@ namespace OrmSoapProxy.Stubs {
                 response.StatusCode = 404;
             } else if (context.Request.Headers["Authorization"] != _authorization) {
                 response.StatusCode = 401;
-                response.AddHeader("WWW-Authenticate", "Basic realm=\"Orm\"");
             } else {
                 string op = null, answer = null, fault = null;
                 Report report = null;
