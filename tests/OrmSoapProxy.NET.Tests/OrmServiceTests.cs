@@ -28,11 +28,6 @@ public class OrmServiceTests : IDisposable {
         _stub.Stop();
     }
 
-    static HttpStatusCode Refusal(Action call) {
-        WebException e = Assert.Throws<WebException>(call);
-        return ((HttpWebResponse)e.Response).StatusCode;
-    }
-
     [Fact]
     public void CredentialsAreSentToTheUrlTheyWereGivenFor() {
         OrmService service = new OrmService();
@@ -42,7 +37,8 @@ public class OrmServiceTests : IDisposable {
         service.Login();
         Assert.Contains("user", service.testConnection());
         service.SetCredential("user", "wrong");
-        Assert.Equal(HttpStatusCode.Unauthorized, Refusal(() => service.testConnection()));
+        WebException refused = Assert.Throws<WebException>(() => service.testConnection());
+        Assert.Equal(HttpStatusCode.Unauthorized, ((HttpWebResponse)refused.Response).StatusCode);
     }
 
     class ExposedOrmService : OrmService {
